@@ -1,0 +1,6 @@
+namespace LMS
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}

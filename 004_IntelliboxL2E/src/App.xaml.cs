@@ -1,0 +1,6 @@
+using System.Windows;
+namespace IntelliboxL2E;
+
+public partial class App : Application
+{
+}
