@@ -3,7 +3,6 @@ namespace Examples
 	using System.Windows;
 	using System.Windows.Controls;
 	using System.Windows.Threading;
-	using FeserWard.Controls;
 
 	/// <summary>
 	/// Interaction logic for MainWindow.xaml

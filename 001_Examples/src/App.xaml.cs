@@ -1,0 +1,6 @@
+namespace Examples
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
