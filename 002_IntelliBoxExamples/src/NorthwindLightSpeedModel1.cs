@@ -1413,5 +1413,133 @@ namespace IntelliBox.Examples
         #endregion Public Properties
     }
     #endregion Order
+    
+    #region Product
+    [System.Serializable()]
+    [System.ComponentModel.DataObjectAttribute()]
+    [TableAttribute("Products", IdColumnName="Product ID")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("LightSpeedModelGenerator", "1.0.0.0")]
+    public class Product : Entity<int>
+    {
+        #region Field Name Constants
+        
+        public const string ProductNameField = "ProductName";
+        
+        #endregion Field Name Constants
+        #region Private Fields
+        
+        [ColumnAttribute("Product Name")]
+        [Mindscape.LightSpeed.Validation.ValidatePresenceAttribute()]
+        [Mindscape.LightSpeed.Validation.ValidateLengthAttribute(0, 40)]
+        private string _productName;
+        
+        [ReverseAssociationAttribute("Product")]
+        private readonly EntityCollection<OrderDetail> _orderDetails = new EntityCollection<OrderDetail>();
+        
+        [ReverseAssociationAttribute("Products")]
+        private readonly EntityHolder<Category> _category = new EntityHolder<Category>();
+        
+        [ReverseAssociationAttribute("Products")]
+        private readonly EntityHolder<Supplier> _supplier = new EntityHolder<Supplier>();
+        
+        #endregion Private Fields
+        #region Public Properties
+        
+        public EntityCollection<OrderDetail> OrderDetails
+        {
+            get
+            {
+                return this.Get(this._orderDetails);
+            }
+        }
+        
+        public Category Category
+        {
+            get
+            {
+                return this.Get(this._category);
+            }
+            set
+            {
+                this.Set(this._category, value);
+            }
+        }
+        
+        public Supplier Supplier
+        {
+            get
+            {
+                return this.Get(this._supplier);
+            }
+            set
+            {
+                this.Set(this._supplier, value);
+            }
+        }
+        
+        public string ProductName
+        {
+            get
+            {
+                return this.Get(ref _productName, "ProductName");
+            }
+            set
+            {
+                this.Set(ref _productName, value, "ProductName");
+            }
+        }
+        
+        #endregion Public Properties
+    }
+    #endregion Product
+    
+    #region Shipper
+    [System.Serializable()]
+    [System.ComponentModel.DataObjectAttribute()]
+    [TableAttribute("Shippers", IdColumnName="Shipper ID")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("LightSpeedModelGenerator", "1.0.0.0")]
+    public class Shipper : Entity<int>
+    {
+        #region Field Name Constants
+        
+        public const string CompanyNameField = "CompanyName";
+        
+        #endregion Field Name Constants
+        #region Private Fields
+        
+        [ColumnAttribute("Company Name")]
+        [Mindscape.LightSpeed.Validation.ValidatePresenceAttribute()]
+        [Mindscape.LightSpeed.Validation.ValidateLengthAttribute(0, 40)]
+        private string _companyName;
+        
+        [ReverseAssociationAttribute("ShipVia")]
+        private readonly EntityCollection<Order> _orders = new EntityCollection<Order>();
+        
+        #endregion Private Fields
+        #region Public Properties
+        
+        public EntityCollection<Order> Orders
+        {
+            get
+            {
+                return this.Get(this._orders);
+            }
+        }
+        
+        public string CompanyName
+        {
+            get
+            {
+                return this.Get(ref _companyName, "CompanyName");
+            }
+            set
+            {
+                this.Set(ref _companyName, value, "CompanyName");
+            }
+        }
+        
+        #endregion Public Properties
+    }
+    #endregion Shipper
     #endregion Entities
 }
