@@ -5,6 +5,18 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Xml.Serialization;
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "Products_FK00", "Suppliers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(IntelliboxL2E.Suppliers), "Products", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IntelliboxL2E.Products))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "Products_FK01", "Categories", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(IntelliboxL2E.Categories), "Products", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IntelliboxL2E.Products))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "Orders_FK00", "Customers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(IntelliboxL2E.Customers), "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IntelliboxL2E.Orders))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "Orders_FK02", "Employees", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(IntelliboxL2E.Employees), "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IntelliboxL2E.Orders))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "Order_Details_FK00", "Products", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(IntelliboxL2E.Products), "Order_Details", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IntelliboxL2E.Order_Details), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "Order_Details_FK01", "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(IntelliboxL2E.Orders), "Order_Details", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IntelliboxL2E.Order_Details), true)]
+
+#endregion
+
 namespace IntelliboxL2E;
 
 /// <summary>
@@ -1316,6 +1328,220 @@ public class Order_Details : global::System.Data.Objects.DataClasses.EntityObjec
             }
         }
     }
+
+    #endregion
+}
+
+/// <summary>
+/// No Metadata Documentation available.
+/// </summary>
+[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Orders")]
+[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+[global::System.Serializable()]
+public class Orders : global::System.Data.Objects.DataClasses.EntityObject
+{
+    #region Primitive Properties
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    public int Order_ID
+    {
+        get
+        {
+            return _Order_ID;
+        }
+        set
+        {
+            ReportPropertyChanging("Order_ID");
+            _Order_ID = StructuralObject.SetValidValue(value);
+            ReportPropertyChanged("Order_ID");
+        }
+    }
+    private int _Order_ID;
+
+    #endregion
+}
+
+/// <summary>
+/// No Metadata Documentation available.
+/// </summary>
+[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Products")]
+[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+[global::System.Serializable()]
+public class Products : global::System.Data.Objects.DataClasses.EntityObject
+{
+    #region Primitive Properties
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    public int Product_ID
+    {
+        get
+        {
+            return _Product_ID;
+        }
+        set
+        {
+            ReportPropertyChanging("Product_ID");
+            _Product_ID = StructuralObject.SetValidValue(value);
+            ReportPropertyChanged("Product_ID");
+        }
+    }
+    private int _Product_ID;
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    public string Product_Name
+    {
+        get
+        {
+            return _Product_Name;
+        }
+        set
+        {
+            ReportPropertyChanging("Product_Name");
+            _Product_Name = StructuralObject.SetValidValue(value, false);
+            ReportPropertyChanged("Product_Name");
+        }
+    }
+    private string _Product_Name;
+
+    #endregion
+    #region Navigation Properties
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NorthwindModel", "Products_FK00", "Suppliers")]
+    [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+    public Suppliers Suppliers
+    {
+        get
+        {
+            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Suppliers>("NorthwindModel.Products_FK00", "Suppliers").Value;
+        }
+        set
+        {
+            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Suppliers>("NorthwindModel.Products_FK00", "Suppliers").Value = value;
+        }
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    [global::System.ComponentModel.Browsable(false)]
+    public global::System.Data.Objects.DataClasses.EntityReference<Suppliers> SuppliersReference
+    {
+        get
+        {
+            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Suppliers>("NorthwindModel.Products_FK00", "Suppliers");
+        }
+        set
+        {
+            if ((value != null))
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Suppliers>("NorthwindModel.Products_FK00", "Suppliers", value);
+            }
+        }
+    }
+
+    #endregion
+}
+
+/// <summary>
+/// No Metadata Documentation available.
+/// </summary>
+[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Shippers")]
+[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+[global::System.Serializable()]
+public class Shippers : global::System.Data.Objects.DataClasses.EntityObject
+{
+    #region Primitive Properties
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    public int Shipper_ID
+    {
+        get
+        {
+            return _Shipper_ID;
+        }
+        set
+        {
+            ReportPropertyChanging("Shipper_ID");
+            _Shipper_ID = StructuralObject.SetValidValue(value);
+            ReportPropertyChanged("Shipper_ID");
+        }
+    }
+    private int _Shipper_ID;
+
+    #endregion
+}
+
+/// <summary>
+/// No Metadata Documentation available.
+/// </summary>
+[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Suppliers")]
+[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+[global::System.Serializable()]
+public class Suppliers : global::System.Data.Objects.DataClasses.EntityObject
+{
+    #region Primitive Properties
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    public int Supplier_ID
+    {
+        get
+        {
+            return _Supplier_ID;
+        }
+        set
+        {
+            ReportPropertyChanging("Supplier_ID");
+            _Supplier_ID = StructuralObject.SetValidValue(value);
+            ReportPropertyChanged("Supplier_ID");
+        }
+    }
+    private int _Supplier_ID;
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+    [global::System.Runtime.Serialization.DataMemberAttribute()]
+    public string Company_Name
+    {
+        get
+        {
+            return _Company_Name;
+        }
+        set
+        {
+            ReportPropertyChanging("Company_Name");
+            _Company_Name = StructuralObject.SetValidValue(value, false);
+            ReportPropertyChanged("Company_Name");
+        }
+    }
+    private string _Company_Name;
 
     #endregion
 }

@@ -17,5 +17,6 @@ public partial class MainWindow : Window
         // The provider holds its own data context, so entities it returns stay tracked by that one
         // context for as long as the window lives.
         LinqToEntitiesProvider = new LinqToEntitiesResultsProvider();
+        lightspeedBox.DataProvider = LinqToEntitiesProvider;
     }
 }
