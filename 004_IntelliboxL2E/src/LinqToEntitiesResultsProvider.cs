@@ -29,8 +29,8 @@ public class LinqToEntitiesResultsProvider : IIntelliboxResultsProvider
         // Loads each product's supplier now, while the context is open and the product is tracked,
         // so the box can show supplier data without loading it later. This costs one extra query
         // per product.
-        foreach (var supplier in Data.Products)
-            supplier.SuppliersReference.Load();
+        foreach (var product in Data.Products)
+            product.SuppliersReference.Load();
         // ToList brings all products into memory, so StartsWith runs in .NET with
         // OrdinalIgnoreCase rather than in the database. For example, "ch" matches "Chai" and
         // "CHANG" but not "Mocha". A product with a null name would throw here. The filter is
