@@ -33,8 +33,7 @@ namespace LMS
         {
             try
             {
-                clsDoctor objSentDoctor = new clsDoctor();
-                objSentDoctor = clsDoctor.GetDoctorBySerialNumber(DoctorSerialNumber);
+                clsDoctor objSentDoctor = clsDoctor.GetDoctorBySerialNumber(DoctorSerialNumber);
                 txtDoctorName.Text = objSentDoctor.DoctorName;
                 txtTelephoneNumbers.Text = objSentDoctor.TelephoneNumbers;
             }
@@ -54,8 +53,7 @@ namespace LMS
             // name.
             if (SendingPageLink != null)
             {
-                var args = new ReturnEventArgs<Object>(true);
-                this.OnReturn(args);
+                this.OnReturn(new ReturnEventArgs<Object>(true));
             }
         }
         #endregion

@@ -59,8 +59,7 @@ namespace LMS
             // fields.
             if (SendingPageLink != null)
             {
-                var args = new ReturnEventArgs<object>(true);
-                this.OnReturn(args);
+                this.OnReturn(new ReturnEventArgs<object>(true));
             }
         }
         #endregion

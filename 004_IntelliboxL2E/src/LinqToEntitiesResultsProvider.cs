@@ -35,7 +35,6 @@ public class LinqToEntitiesResultsProvider : IIntelliboxResultsProvider
         // OrdinalIgnoreCase rather than in the database. For example, "ch" matches "Chai" and
         // "CHANG" but not "Mocha". A product with a null name would throw here. The filter is
         // deferred and runs when the caller enumerates the result.
-        IEnumerable<object> results = (from p in Data.Products.ToList() where p.Product_Name.StartsWith(searchTerm, StringComparison.OrdinalIgnoreCase) select p).Take(maxResults).Cast<object>();
-        return results;
+        return (from p in Data.Products.ToList() where p.Product_Name.StartsWith(searchTerm, StringComparison.OrdinalIgnoreCase) select p).Take(maxResults).Cast<object>();
     }
 }
